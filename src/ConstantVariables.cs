@@ -1,0 +1,4 @@
+public static class ConstantVariables
+{
+    public const string SeenTutorialText = "SeenTutorial";
+}

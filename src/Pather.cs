@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Pather : MonoBehaviour
+{
+    public PathManager path;
+
+    public void SetThePath(PathManager path)
+    {
+        this.path = path;
+    }
+}
